@@ -1,0 +1,388 @@
+#pragma warning disable 1591
+
+namespace Model
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Collections.Generic;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.EMC_OneTimeContractManagement")]
+	public partial class EMC_OneTimeContractManagement : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private string _FileId;
+		
+		private string _OneTimeContractsId;
+		
+		private string _FileName;
+		
+		private string _FileTypeId;
+		
+		private string _FileTypeCode;
+		
+		private string _UploadMan;
+		
+		private System.Nullable<System.DateTime> _UploadDate;
+		
+		private string _AttachUrl;
+		
+		private string _Remark;
+		
+		private EntityRef<Base_FileType> _Base_FileType;
+		
+		private EntityRef<EMC_OneTimeContracts> _EMC_OneTimeContracts;
+
+		private EntityRef<Sys_User> _Sys_User;
+		
+    #region Extensibility Method Definitions
+    partial void OnCreated();
+    partial void OnFileIdChanging(string value);
+    partial void OnFileIdChanged();
+    partial void OnOneTimeContractsIdChanging(string value);
+    partial void OnOneTimeContractsIdChanged();
+    partial void OnFileNameChanging(string value);
+    partial void OnFileNameChanged();
+    partial void OnFileTypeIdChanging(string value);
+    partial void OnFileTypeIdChanged();
+    partial void OnFileTypeCodeChanging(string value);
+    partial void OnFileTypeCodeChanged();
+    partial void OnUploadManChanging(string value);
+    partial void OnUploadManChanged();
+    partial void OnUploadDateChanging(System.Nullable<System.DateTime> value);
+    partial void OnUploadDateChanged();
+    partial void OnAttachUrlChanging(string value);
+    partial void OnAttachUrlChanged();
+    partial void OnRemarkChanging(string value);
+    partial void OnRemarkChanged();
+    #endregion
+		
+		public EMC_OneTimeContractManagement()
+		{
+			this._Base_FileType = default(EntityRef<Base_FileType>);
+			this._EMC_OneTimeContracts = default(EntityRef<EMC_OneTimeContracts>);
+			this._Sys_User = default(EntityRef<Sys_User>);
+			OnCreated();
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileId", DbType="NVarChar(50) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		public string FileId
+		{
+			get
+			{
+				return this._FileId;
+			}
+			set
+			{
+				if ((this._FileId != value))
+				{
+					this.OnFileIdChanging(value);
+					this.SendPropertyChanging();
+					this._FileId = value;
+					this.SendPropertyChanged("FileId");
+					this.OnFileIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OneTimeContractsId", DbType="NVarChar(50) NOT NULL", CanBeNull=false)]
+		public string OneTimeContractsId
+		{
+			get
+			{
+				return this._OneTimeContractsId;
+			}
+			set
+			{
+				if ((this._OneTimeContractsId != value))
+				{
+					if (this._EMC_OneTimeContracts.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.OnOneTimeContractsIdChanging(value);
+					this.SendPropertyChanging();
+					this._OneTimeContractsId = value;
+					this.SendPropertyChanged("OneTimeContractsId");
+					this.OnOneTimeContractsIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileName", DbType="NVarChar(200)")]
+		public string FileName
+		{
+			get
+			{
+				return this._FileName;
+			}
+			set
+			{
+				if ((this._FileName != value))
+				{
+					this.OnFileNameChanging(value);
+					this.SendPropertyChanging();
+					this._FileName = value;
+					this.SendPropertyChanged("FileName");
+					this.OnFileNameChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileTypeId", DbType="NVarChar(50)")]
+		public string FileTypeId
+		{
+			get
+			{
+				return this._FileTypeId;
+			}
+			set
+			{
+				if ((this._FileTypeId != value))
+				{
+					if (this._Base_FileType.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.OnFileTypeIdChanging(value);
+					this.SendPropertyChanging();
+					this._FileTypeId = value;
+					this.SendPropertyChanged("FileTypeId");
+					this.OnFileTypeIdChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FileTypeCode", DbType="NVarChar(50)")]
+		public string FileTypeCode
+		{
+			get
+			{
+				return this._FileTypeCode;
+			}
+			set
+			{
+				if ((this._FileTypeCode != value))
+				{
+					this.OnFileTypeCodeChanging(value);
+					this.SendPropertyChanging();
+					this._FileTypeCode = value;
+					this.SendPropertyChanged("FileTypeCode");
+					this.OnFileTypeCodeChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UploadMan", DbType="NVarChar(50)")]
+		public string UploadMan
+		{
+			get
+			{
+				return this._UploadMan;
+			}
+			set
+			{
+				if ((this._UploadMan != value))
+				{
+					if (this._Sys_User.HasLoadedOrAssignedValue)
+					{
+						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
+					}
+					this.OnUploadManChanging(value);
+					this.SendPropertyChanging();
+					this._UploadMan = value;
+					this.SendPropertyChanged("UploadMan");
+					this.OnUploadManChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UploadDate", DbType="DateTime")]
+		public System.Nullable<System.DateTime> UploadDate
+		{
+			get
+			{
+				return this._UploadDate;
+			}
+			set
+			{
+				if ((this._UploadDate != value))
+				{
+					this.OnUploadDateChanging(value);
+					this.SendPropertyChanging();
+					this._UploadDate = value;
+					this.SendPropertyChanged("UploadDate");
+					this.OnUploadDateChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AttachUrl", DbType="NVarChar(1000)")]
+		public string AttachUrl
+		{
+			get
+			{
+				return this._AttachUrl;
+			}
+			set
+			{
+				if ((this._AttachUrl != value))
+				{
+					this.OnAttachUrlChanging(value);
+					this.SendPropertyChanging();
+					this._AttachUrl = value;
+					this.SendPropertyChanged("AttachUrl");
+					this.OnAttachUrlChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Remark", DbType="NVarChar(500)")]
+		public string Remark
+		{
+			get
+			{
+				return this._Remark;
+			}
+			set
+			{
+				if ((this._Remark != value))
+				{
+					this.OnRemarkChanging(value);
+					this.SendPropertyChanging();
+					this._Remark = value;
+					this.SendPropertyChanged("Remark");
+					this.OnRemarkChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_EMC_OneTimeContractManagement_Base_FileType", Storage="_Base_FileType", ThisKey="FileTypeId", OtherKey="FileTypeId", IsForeignKey=true)]
+		public Base_FileType Base_FileType
+		{
+			get
+			{
+				return this._Base_FileType.Entity;
+			}
+			set
+			{
+				Base_FileType previousValue = this._Base_FileType.Entity;
+				if (((previousValue != value) 
+							|| (this._Base_FileType.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Base_FileType.Entity = null;
+						previousValue.EMC_OneTimeContractManagement.Remove(this);
+					}
+					this._Base_FileType.Entity = value;
+					if ((value != null))
+					{
+						value.EMC_OneTimeContractManagement.Add(this);
+						this._FileTypeId = value.FileTypeId;
+					}
+					else
+					{
+						this._FileTypeId = default(string);
+					}
+					this.SendPropertyChanged("Base_FileType");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_EMC_OneTimeContractManagement_EMC_OneTimeContracts", Storage="_EMC_OneTimeContracts", ThisKey="OneTimeContractsId", OtherKey="OneTimeContractsId", IsForeignKey=true)]
+		public EMC_OneTimeContracts EMC_OneTimeContracts
+		{
+			get
+			{
+				return this._EMC_OneTimeContracts.Entity;
+			}
+			set
+			{
+				EMC_OneTimeContracts previousValue = this._EMC_OneTimeContracts.Entity;
+				if (((previousValue != value) 
+							|| (this._EMC_OneTimeContracts.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._EMC_OneTimeContracts.Entity = null;
+						previousValue.EMC_OneTimeContractManagement.Remove(this);
+					}
+					this._EMC_OneTimeContracts.Entity = value;
+					if ((value != null))
+					{
+						value.EMC_OneTimeContractManagement.Add(this);
+						this._OneTimeContractsId = value.OneTimeContractsId;
+					}
+					else
+					{
+						this._OneTimeContractsId = default(string);
+					}
+					this.SendPropertyChanged("EMC_OneTimeContracts");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="FK_EMC_OneTimeContractManagement_Sys_User", Storage="_Sys_User", ThisKey="UploadMan", OtherKey="UserId", IsForeignKey=true)]
+		public Sys_User Sys_User
+		{
+			get
+			{
+				return this._Sys_User.Entity;
+			}
+			set
+			{
+				Sys_User previousValue = this._Sys_User.Entity;
+				if (((previousValue != value) 
+							|| (this._Sys_User.HasLoadedOrAssignedValue == false)))
+				{
+					this.SendPropertyChanging();
+					if ((previousValue != null))
+					{
+						this._Sys_User.Entity = null;
+						previousValue.EMC_OneTimeContractManagement.Remove(this);
+					}
+					this._Sys_User.Entity = value;
+					if ((value != null))
+					{
+						value.EMC_OneTimeContractManagement.Add(this);
+						this._UploadMan = value.UserId;
+					}
+					else
+					{
+						this._UploadMan = default(string);
+					}
+					this.SendPropertyChanged("Sys_User");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}
+#pragma warning restore 1591
