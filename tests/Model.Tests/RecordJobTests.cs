@@ -12,15 +12,15 @@ namespace Model.Tests
 		[Fact]
 		public void DatabaseMadeIdsAreHandedBackAndRowsReadFiltered()
 		{
-			this.IdsAndFilter("FC_SESReport", "SES_No", new FC_SESReport { SES_No = "S1", FO = "FO-1" }, new FC_SESReport { SES_No = "S2", FO = "FO-1" }, r => r.ID, r => r.SES_No == "S2");
-			this.IdsAndFilter("FC_SESReportToCPT", "SES_No", new FC_SESReportToCPT { SES_No = "S1", FO = "FO-1" }, new FC_SESReportToCPT { SES_No = "S2", FO = "FO-1" }, r => r.ID, r => r.SES_No == "S2");
-			this.IdsAndFilter("SESList", "SES", new SESList { SES = "S1" }, new SESList { SES = "S2" }, r => r.ID, r => r.SES == "S2");
-			this.IdsAndFilter("CPTList", "CPT_No", new CPTList { CPT_No = "C1", Contract_No = "K1" }, new CPTList { CPT_No = "C2", Contract_No = "K1" }, r => r.ID, r => r.CPT_No == "C2");
-			this.IdsAndFilter("CCP_List", "CPT_No", new CCP_List { CPT_No = "C1", Vendor_Code = "V", Contract_No = "K1" }, new CCP_List { CPT_No = "C2", Vendor_Code = "V", Contract_No = "K1" }, r => r.ID, r => r.CPT_No == "C2");
-			this.IdsAndFilter("CCP_SESList", "Ses_No", new CCP_SESList { Ses_No = "S1", CPT_No = "C1", Contract_No = "K1" }, new CCP_SESList { Ses_No = "S2", CPT_No = "C1", Contract_No = "K1" }, r => r.ID, r => r.Ses_No == "S2");
+			this.IdsAndFilter("FC_SESReport", "[SES_No] = 'S2' AND [FO] = 'FO-1'", new FC_SESReport { SES_No = "S1", FO = "FO-1" }, new FC_SESReport { SES_No = "S2", FO = "FO-1" }, r => r.ID, r => r.SES_No == "S2");
+			this.IdsAndFilter("FC_SESReportToCPT", "[SES_No] = 'S2' AND [FO] = 'FO-1'", new FC_SESReportToCPT { SES_No = "S1", FO = "FO-1" }, new FC_SESReportToCPT { SES_No = "S2", FO = "FO-1" }, r => r.ID, r => r.SES_No == "S2");
+			this.IdsAndFilter("SESList", "[SES] = 'S2'", new SESList { SES = "S1" }, new SESList { SES = "S2" }, r => r.ID, r => r.SES == "S2");
+			this.IdsAndFilter("CPTList", "[CPT_No] = 'C2' AND [Contract_No] = 'K1'", new CPTList { CPT_No = "C1", Contract_No = "K1" }, new CPTList { CPT_No = "C2", Contract_No = "K1" }, r => r.ID, r => r.CPT_No == "C2");
+			this.IdsAndFilter("CCP_List", "[CPT_No] = 'C2' AND [Vendor_Code] = 'V' AND [Contract_No] = 'K1'", new CCP_List { CPT_No = "C1", Vendor_Code = "V", Contract_No = "K1" }, new CCP_List { CPT_No = "C2", Vendor_Code = "V", Contract_No = "K1" }, r => r.ID, r => r.CPT_No == "C2");
+			this.IdsAndFilter("CCP_SESList", "[Ses_No] = 'S2' AND [CPT_No] = 'C1' AND [Contract_No] = 'K1'", new CCP_SESList { Ses_No = "S1", CPT_No = "C1", Contract_No = "K1" }, new CCP_SESList { Ses_No = "S2", CPT_No = "C1", Contract_No = "K1" }, r => r.ID, r => r.Ses_No == "S2");
 		}
 
-		void IdsAndFilter<T>(string table, string column, T first, T second, Func<T, int> id, Expression<Func<T, bool>> filter) where T : class
+		void IdsAndFilter<T>(string table, string secondRow, T first, T second, Func<T, int> id, Expression<Func<T, bool>> filter) where T : class
 		{
 			this.Save(first);
 			this.Save(second);
@@ -29,7 +29,7 @@ namespace Model.Tests
 			{
 				Assert.Equal(2, id(db.GetTable<T>().Where(filter).Single()));
 			}
-			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[" + table + "] WHERE [ID] = 2 AND [" + column + "] LIKE '_2'"));
+			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[" + table + "] WHERE [ID] = 2 AND " + secondRow));
 		}
 	}
 
@@ -56,8 +56,10 @@ namespace Model.Tests
 				Assert.Equal(new[] { "90", "85" }, db.GetTable<YearsScore>().Where(y => y.Years == "2024").Select(y => new[] { y.Month1, y.Month12 }).Single());
 			}
 			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[FC_Score] s JOIN [dbo].[Score_JournalEvaluation] j ON j.[id] = s.[ID] AND j.[Evaluate_UserId] = s.[UserId]"
-				+ " JOIN [dbo].[FC_OverviewReport] o ON o.[Id] = s.[ID] AND o.[ReportMonth] = '2024-05' JOIN [dbo].[YearsScore] y ON y.[Years] = '2024' AND y.[Month12] = '85'"
-				+ " WHERE s.[Contract_No] = 'K1'"));
+				+ " AND j.[SES_No] = 'S1' AND j.[Evaluate_Time] = '2024-05-31 17:00:00'"
+				+ " JOIN [dbo].[FC_OverviewReport] o ON o.[Id] = s.[ID] AND o.[ReportMonth] = '2024-05' AND o.[FO_NO] = 'FO-1' AND o.[Total] = 88.5"
+				+ " JOIN [dbo].[YearsScore] y ON y.[Years] = '2024' AND y.[Month1] = '90' AND y.[Month12] = '85'"
+				+ " WHERE s.[Contract_No] = 'K1' AND s.[Score1] = 4.5 AND s.[Role] = 'CA'"));
 		}
 	}
 
@@ -80,7 +82,8 @@ namespace Model.Tests
 				Assert.Equal(new object[] { "Welding licence", new DateTime(2026, 12, 31) }, new object[] { qualification.QueName, qualification.LimitEndDate });
 			}
 			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[EMC_Punishment] p JOIN [dbo].[Base_Depart] d ON d.[DepartId] = p.[RENVETRA_RU]"
-				+ " JOIN [dbo].[Sys_User] u ON u.[UserId] = p.[Violation_Inspector] JOIN [dbo].[EMC_Contractor_Qualification] q ON q.[QueId] = 'q1' AND q.[FoId] = 7"));
+				+ " JOIN [dbo].[Sys_User] u ON u.[UserId] = p.[Violation_Inspector] JOIN [dbo].[EMC_Contractor_Qualification] q ON q.[QueId] = 'q1' AND q.[FoId] = 7"
+				+ " AND q.[QueName] = 'Welding licence' AND q.[LimitEndDate] = '2026-12-31 00:00:00' WHERE p.[PunishmentId] = 'p1' AND p.[FO_NO] = 'FO-1' AND p.[Company] = 2000"));
 		}
 	}
 
@@ -106,9 +109,10 @@ namespace Model.Tests
 				Assert.Equal("25", db.GetTable<EmailPop>().Single(p => p.EmailFwq == "mail.example.org").EmailDk);
 				Assert.Equal("u1", db.GetTable<Email_ToPeople>().Single(p => p.EmtempID == "t1").EmuserID);
 			}
-			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[Sys_UserToEMial] f JOIN [dbo].[Email_ToPeople] p ON p.[EmuserID] = f.[UserId]"
-				+ " JOIN [dbo].[SendEmailTemplate] t ON t.[EmailId] = p.[EmtempID] JOIN [dbo].[SendEmail] e ON e.[EmailTile] = 'SES due'"
-				+ " JOIN [dbo].[EmailPop] s ON s.[EmailID] = 'pop' WHERE f.[IsLeader] = 1"));
+			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[Sys_UserToEMial] f JOIN [dbo].[Email_ToPeople] p ON p.[EmuserID] = f.[UserId] AND p.[EmID] = 'to1'"
+				+ " JOIN [dbo].[SendEmailTemplate] t ON t.[EmailId] = p.[EmtempID] AND t.[EmailType] = 2 AND t.[EmailName] = 'Evaluation' AND t.[EmailContext] LIKE 'Dear %'"
+				+ " JOIN [dbo].[SendEmail] e ON e.[EmailId] = 'e1' AND e.[EmailTile] = 'SES due' AND e.[EmailContent] = 'Please evaluate FO-1' AND e.[EmailStatus] = '0'"
+				+ " JOIN [dbo].[EmailPop] s ON s.[EmailID] = 'pop' AND s.[EmailFwq] = 'mail.example.org' AND s.[EmailDk] = '25' WHERE f.[IsLeader] = 1 AND f.[UserToEmailId] = 'm1'"));
 		}
 	}
 
@@ -122,7 +126,7 @@ namespace Model.Tests
 			var log = new SyncDataUserLogs { BatchNo = "B1", DataType = 3, IsSuccess = true, Josn = "{}" };
 			this.Save(
 				new StandardTemplate { TemplateId = "st1", TemplateName = "Frame contract", Base_TemplateType = new Base_TemplateType { TemplateTypeId = "frame" }, Sys_User = admin },
-				new FilesManagement { FileId = "f1", FO = "FO-1", FileName = "drawing.dwg" },
+				new FilesManagement { FileId = "f1", FO = "FO-1", FileName = "drawing.dwg", FileType = "dwg" },
 				new SSR { SSRId = "r1", WorkOrder = "WO-9", Base_Depart = new Base_Depart { DepartId = "ops" }, Sys_User = new Sys_User { UserId = "req" }, ContractAdminSys_User = admin },
 				log);
 			Assert.Equal(1, log.Id);
@@ -138,8 +142,10 @@ namespace Model.Tests
 				Assert.Equal(3, db.GetTable<SyncDataUserLogs>().Single(l => l.BatchNo == "B1" && l.IsSuccess == true).DataType);
 			}
 			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[StandardTemplate] t JOIN [dbo].[SSR] s ON s.[ContractAdmin] = t.[UploadMan] AND s.[DepartmentId] = 'ops'"
-				+ " AND s.[RequisitionerId] = 'req' JOIN [dbo].[FilesManagement] f ON f.[FO] = 'FO-1' JOIN [dbo].[SyncDataUserLogs] l ON l.[id] = 1 AND l.[batchNo] = 'B1'"
-				+ " WHERE t.[TemplateTypeId] = 'frame'"));
+				+ " AND s.[RequisitionerId] = 'req' AND s.[SSRId] = 'r1' AND s.[WorkOrder] = 'WO-9'"
+				+ " JOIN [dbo].[FilesManagement] f ON f.[FO] = 'FO-1' AND f.[FileId] = 'f1' AND f.[FileName] = 'drawing.dwg' AND f.[FileType] = 'dwg'"
+				+ " JOIN [dbo].[SyncDataUserLogs] l ON l.[id] = 1 AND l.[batchNo] = 'B1' AND l.[dataType] = 3 AND l.[IsSuccess] = 1"
+				+ " WHERE t.[TemplateTypeId] = 'frame' AND t.[TemplateId] = 'st1' AND t.[TemplateName] = 'Frame contract'"));
 		}
 	}
 
