@@ -19,7 +19,8 @@ public class SqlServerStandIn : DbConnection
 		this.sqlite = new SqliteConnection(connectionString);
 	}
 
-	public override string ConnectionString { get { return this.sqlite.ConnectionString; } set { this.sqlite.ConnectionString = value; } }
+	// SQLite runs several readers on one connection, so LINQ to SQL is told so and never buffers an open reader.
+	public override string ConnectionString { get { return this.sqlite.ConnectionString + ";MultipleActiveResultSets=True"; } set { this.sqlite.ConnectionString = value; } }
 
 	public override string Database { get { return this.sqlite.Database; } }
 

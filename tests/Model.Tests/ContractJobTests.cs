@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
 using Xunit;
@@ -248,22 +249,33 @@ namespace Model.Tests
 				Main_CoordinatorSys_User = new Sys_User { UserId = "coord" },
 				User_RepresentativeSys_User = new Sys_User { UserId = "rep" },
 			};
-			this.Save(new FC_SESRelatedData { FO_NO = "FO-0001" }, related);
-			Assert.Equal(2, related.ID);
+			var bare = new FC_SESRelatedData { FO_NO = "FO-0002" };
+			this.Save(related, bare);
+			Assert.Equal(new[] { 1, 2 }, new[] { related.ID, bare.ID });
 
 			this.Save(
 				new FC_ContractManagement { FileId = "m1", FC_ID = related.ID, UploadMan = "admin" },
-				new FC_SignedContracts { FileId = "g1", FC_ID = related.ID, UploadMan = "coord" });
+				new FC_ContractManagement { FileId = "m2", FC_ID = related.ID, UploadMan = "coord" },
+				new FC_SignedContracts { FileId = "g1", FC_ID = related.ID, UploadMan = "coord" },
+				new FC_SignedContracts { FileId = "g2", FC_ID = bare.ID, UploadMan = "rep" });
 			using (var db = this.NewContext())
 			{
+				// Listed the way a caller lists frame contracts: each row's contractor and files are queried while the list is still being read.
+				var walked = new List<string>();
+				foreach (var x in db.GetTable<FC_SESRelatedData>().OrderBy(x => x.ID))
+				{
+					walked.Add(x.FO_NO + " " + x.Base_Contractor?.ContractorId
+						+ " " + string.Join(",", x.FC_ContractManagement.Select(m => m.FileId + "/" + m.Sys_User.UserId))
+						+ " " + string.Join(",", x.FC_SignedContracts.Select(g => g.FileId + "/" + g.Sys_User.UserId)));
+				}
+				Assert.Equal(new[] { "FO-4711 c1 m1/admin,m2/coord g1/coord", "FO-0002   g2/rep" }, walked);
+
 				var r = db.GetTable<FC_SESRelatedData>().Single(x => x.ID == related.ID);
 				Assert.Equal(new[] { "FO-4711", "Scaffolding", "c1", "EUR", "10", "service", "framework", "framework", "unit", "mech", "admin", "coord", "rep" },
 					new[] { r.FO_NO, r.Contract_Title, r.Base_Contractor.ContractorId, r.Base_Currency.CurrencyId, r.Base_Item.ItemId, r.Base_Type.TypeId,
 						r.Base_FOType.FOTypeId, r.FOType.FOTypeId, r.Base_PriceScheme.PriceSchemeId, r.Base_Discipline.DisciplineId,
 						r.Sys_User.UserId, r.Main_CoordinatorSys_User.UserId, r.User_RepresentativeSys_User.UserId });
-				Assert.Equal("admin", r.FC_ContractManagement.Single().Sys_User.UserId);
-				Assert.Equal("coord", r.FC_SignedContracts.Single().Sys_User.UserId);
-				Assert.Same(r, db.GetTable<FC_SignedContracts>().Single().FC_SESRelatedData);
+				Assert.Same(r, db.GetTable<FC_SignedContracts>().Single(g => g.FileId == "g1").FC_SESRelatedData);
 			}
 			Assert.Equal(1, this.Count("SELECT COUNT(*) FROM [dbo].[FC_SESRelatedData] r"
 				+ " JOIN [dbo].[FC_ContractManagement] m ON m.[FC_ID] = r.[ID] AND m.[UploadMan] = 'admin' AND m.[FileId] = 'm1'"
