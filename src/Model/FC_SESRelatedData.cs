@@ -189,8 +189,8 @@ namespace Model {
 		partial void OnContract_TitleChanged();
 		partial void OnContract_Title_CNChanging(string value);
 		partial void OnContract_Title_CNChanged();
-		partial void OncontractorChanging(string value);
-		partial void OncontractorChanged();
+		partial void OnContractorChanging(string value);
+		partial void OnContractorChanged();
 		partial void OnPricing_SchemeChanging(string value);
 		partial void OnPricing_SchemeChanged();
 		partial void OnItemChanging(string value);
@@ -436,11 +436,11 @@ namespace Model {
 					{
 						throw new System.Data.Linq.ForeignKeyReferenceAlreadyHasValueException();
 					}
-					this.OncontractorChanging(value);
+					this.OnContractorChanging(value);
 					this.SendPropertyChanging();
 					this._Contractor = value;
 					this.SendPropertyChanged("Contractor");
-					this.OncontractorChanged();
+					this.OnContractorChanged();
 				}
 			}
 		}
